@@ -50,6 +50,7 @@ namespace NetworkDiagnosticsTool.User_Control
             {
                 var mainForm = this.FindForm();
                 mainForm?.Close();
+                return;
             }
             if (!gateway.Contains(":"))
             {
