@@ -29,6 +29,10 @@ namespace NetworkDiagnosticsTool
             traceRouteUC.Visible = screen == traceRouteUC;
         }
 
+        /// <summary>
+        /// Ends the program also when ConnectionUC closes the form while it is first shown (no gateway
+        /// given): Mono's Application.Run does not end by itself then.
+        /// </summary>
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             Application.Exit();
