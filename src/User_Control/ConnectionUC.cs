@@ -73,7 +73,7 @@ namespace NetworkDiagnosticsTool.User_Control
             var activeInterfaces = NetworkInterface.GetAllNetworkInterfaces().
                 Where(e => e.OperationalStatus == OperationalStatus.Up).
                 Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback).
-                Where(n => !n.Name.Contains("virtual") || n.Description.ToLower().Contains("virtual") == false).
+                Where(n => !n.Name.Contains("virtual") && n.Description.ToLower().Contains("virtual") == false).
                 Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Tunnel).
                 Where(n => n.NetworkInterfaceType == NetworkInterfaceType.Ethernet || n.NetworkInterfaceType == NetworkInterfaceType.Wireless80211).
                 ToList();
@@ -292,7 +292,6 @@ namespace NetworkDiagnosticsTool.User_Control
                 labelHTTPS.ForeColor = System.Drawing.Color.Black;
                 labelHTTPS.Text = @"HTTPS connection can be established with the gateway";
                 pictureBoxHTTPS.Image = Properties.Resources.check;
-                buttonRefresh.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
 
@@ -301,7 +300,6 @@ namespace NetworkDiagnosticsTool.User_Control
                 labelHTTPS.Text = @"HTTPS connection cannot be established with the gateway";
                 labelHTTPS.ForeColor = System.Drawing.Color.Red;
                 pictureBoxHTTPS.Image = Properties.Resources.close;
-                buttonRefresh.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
 
@@ -310,6 +308,11 @@ namespace NetworkDiagnosticsTool.User_Control
             labelDNSResolution.Show();
             pictureBoxDNS.Image = Properties.Resources.check;
             pictureBoxDNS.Show();
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            buttonRefresh.Enabled = true;
         }
 
         private void buttonRefresh_Click_1(object sender, EventArgs e)

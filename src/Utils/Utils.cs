@@ -27,11 +27,13 @@ namespace NetworkDiagnosticsTool.Utils
 
                 if (String.IsNullOrEmpty(_gateway))
                 {
-                    GetGatewayAddress getGateway = new GetGatewayAddress();
-                    // Modal dialog, so this blocks until the user closes it and needs a UI thread.
-                    getGateway.ShowDialog();
+                    using (GetGatewayAddress getGateway = new GetGatewayAddress())
+                    {
+                        // Modal dialog, so this blocks until the user closes it and needs a UI thread.
+                        getGateway.ShowDialog();
 
-                    _gateway = getGateway.Gateway;
+                        _gateway = getGateway.Gateway;
+                    }
                     
                     // A cancelled or blank entry is returned as "" but is still cached, so each
                     // later call asks again; whitespace-only input counts as blank here.

@@ -20,8 +20,12 @@ namespace NetworkDiagnosticsTool.Tests
                 using (var form = new MainForm())
                 {
                     form.Show();
+                    // Refresh is clicked the moment it is enabled, and the second check must end too.
                     var refresh = Gui.Find<Button>(form, "buttonRefresh");
-                    Gui.PumpUntil(() => refresh.Enabled);
+                    var checks = 0;
+                    refresh.EnabledChanged += (sender, e) => { if (refresh.Enabled && ++checks == 1) refresh.PerformClick(); };
+                    Gui.PumpUntil(() => checks == 2);
+                    Assert.Equal(2, checks);
                     Assert.Equal(expected, Gui.Find<Label>(form, "labelTCP").Text);
                 }
             }
