@@ -8,7 +8,7 @@ namespace NetworkDiagnosticsTool.Utils
 
         [DllImport("Gdi32.dll", EntryPoint = "CreateRoundRectRgn")]
         public static extern IntPtr CreateRoundRectRgn(
-        int nLEft,
+        int nLeft,
         int nTop,
         int nRight,
         int nBottom,
@@ -52,9 +52,9 @@ namespace NetworkDiagnosticsTool.Utils
         /// Overrides the cached gateway; passing null or "" makes the next GetLastGateway read the
         /// registry again.
         /// </summary>
-        public static void SetLastGateway(string _lastGateway)
+        public static void SetLastGateway(string lastGateway)
         {
-            _gateway = _lastGateway;
+            _gateway = lastGateway;
         }
 
 
@@ -69,7 +69,7 @@ namespace NetworkDiagnosticsTool.Utils
                         // Two-step lookup: the LastInputInfo key names a profile subkey, and that
                         // subkey's "server" value is the gateway. A missing value makes GetValue
                         // return null, so ToString throws and the catch turns it into "".
-                        return ReadGatewayRegistryKeyValue(key.GetValue("lastConnectedGatewayProfile").ToString()).ToString();
+                        return ReadGatewayRegistryKeyValue(key.GetValue("lastConnectedGatewayProfile").ToString());
                     }
 
                     return "";
@@ -81,9 +81,9 @@ namespace NetworkDiagnosticsTool.Utils
             }
         }
 
-        static string ReadGatewayRegistryKeyValue(string gatewayIP)
+        static string ReadGatewayRegistryKeyValue(string profileName)
         {
-            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Fortress\" + gatewayIP , false))
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Fortress\" + profileName , false))
             {
                 try
                 {
