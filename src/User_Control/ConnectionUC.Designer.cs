@@ -203,7 +203,7 @@ namespace NetworkDiagnosticsTool.User_Control
             this.buttonRefresh.Size = new System.Drawing.Size(74, 29);
             this.buttonRefresh.TabIndex = 11;
             this.buttonRefresh.UseVisualStyleBackColor = false;
-            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click_1);
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
             // 
             // labelDefaultGateway
             // 

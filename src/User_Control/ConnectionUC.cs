@@ -87,7 +87,7 @@ namespace NetworkDiagnosticsTool.User_Control
                     if (!addresses.Any()) continue;
 
                     {
-                        if (addresses.FirstOrDefault(g => g.Address.AddressFamily.ToString() == "InterNetwork") != null) return true;
+                        if (addresses.FirstOrDefault(g => g.Address.AddressFamily == AddressFamily.InterNetwork) != null) return true;
                     }
                 }
             }
@@ -109,7 +109,7 @@ namespace NetworkDiagnosticsTool.User_Control
                 }
                 request.KeepAlive = false;
                 request.Timeout = timeout;
-                using var _ = (HttpWebResponse)request.GetResponse();
+                using var _ = request.GetResponse();
                 return true;
             }
             catch
@@ -124,8 +124,7 @@ namespace NetworkDiagnosticsTool.User_Control
         {
             if (url.Contains(':'))
             {
-                var sourceAndPortArray = url.Split(':');
-                url = sourceAndPortArray[0];
+                url = url.Split(':')[0];
             }
 
             var ipv4 = @"^(?:\d{1,3}\.){3}\d{1,3}$";
@@ -134,11 +133,10 @@ namespace NetworkDiagnosticsTool.User_Control
             watch.Start();
             try
             {
-                var _ = Dns.GetHostAddresses(url);
+                Dns.GetHostAddresses(url);
 
                 watch.Stop();
-                var time = watch.Elapsed;
-                dnsResolutionTime = time.TotalMilliseconds.ToString();
+                dnsResolutionTime = watch.Elapsed.TotalMilliseconds.ToString();
                 return true;
             }
             catch (Exception)
@@ -315,7 +313,7 @@ namespace NetworkDiagnosticsTool.User_Control
             buttonRefresh.Enabled = true;
         }
 
-        private void buttonRefresh_Click_1(object sender, EventArgs e)
+        private void buttonRefresh_Click(object sender, EventArgs e)
         {
             gateway = textBoxDefaultGateway.Text;
             Utils.Utils.SetLastGateway(gateway);
